@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -40,7 +39,7 @@ public class FPScounter : MonoBehaviour
 		// Reports the average and resets once the interval runs out.
 		if (!(timeleft > 0f))
 		{
-			GetComponent<GUIText>().text = RuntimeServices.op_Addition(string.Empty, (accum / frames).ToString("f2"));
+			GetComponent<GUIText>().text = (accum / frames).ToString("f2");
 			timeleft = updateInterval;
 			accum = 0f;
 			frames = 0;

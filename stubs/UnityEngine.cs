@@ -1,4 +1,4 @@
-// Stands in for the Unity engine and Boo's runtime, so that the scripts in src/ run outside Unity.
+// Stands in for the Unity engine, so that the scripts in src/ run outside Unity.
 using System;
 using System.Collections.Generic;
 
@@ -52,9 +52,4 @@ namespace UnityEngine
 	}
 
 	public static class Time { public static float deltaTime, timeScale = 1f; }
-}
-
-namespace Boo.Lang.Runtime
-{
-	public static class RuntimeServices { public static string op_Addition(string a, string b) => a + b; }
 }
